@@ -1,0 +1,24 @@
+namespace ZENDARIX.MagicData.Model
+{
+    public class MagicClassDefaultSort
+    {
+        #region Model
+
+        private string _fieldName;
+        private string _sort;
+
+        public string FieldName
+        {
+            set { _fieldName = value; }
+            get { return _fieldName; }
+        }
+        public string Sort
+        {
+            set { _sort = value; }
+            get { return _sort; }
+        }
+
+        #endregion Model
+
+    }
+}

@@ -1,0 +1,30 @@
+namespace ZENDARIX.MagicData.Model
+{
+    public class WebAPIViewModel
+    {
+        #region Model
+
+        private string _redisKeyt;
+
+        private EventModelHander _eventhander;
+
+        public string RedisKey
+        {
+            get { return _redisKeyt; }
+            set { _redisKeyt = value; }
+        }
+
+        public EventModelHander EventHander
+        {
+            get { return _eventhander; }
+            set { _eventhander = value; }
+        }
+
+        #endregion Model
+
+        public WebAPIViewModel()
+        {
+            EventHander = new EventModelHander();
+        }
+    }
+}
