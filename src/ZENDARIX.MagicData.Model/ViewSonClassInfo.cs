@@ -36,22 +36,22 @@ namespace ZENDARIX.MagicData.Model
         /// <summary>
         /// 视图名称
         /// </summary>
-        private string cn_s_soncalss_name;
+        private string cn_s_sonclass_name;
 
         public string CN_S_SONCLASS_NAME
         {
-            get { return cn_s_soncalss_name; }
-            set { cn_s_soncalss_name = value; }
+            get { return cn_s_sonclass_name; }
+            set { cn_s_sonclass_name = value; }
         }
         /// <summary>
         /// 视图关联的元数据表
         /// </summary>
-        private string cn_s_soncalss_tablename;
+        private string cn_s_sonclass_tablename;
 
         public string CN_S_SONCLASS_TABLENAME
         {
-            get { return cn_s_soncalss_tablename; }
-            set { cn_s_soncalss_tablename = value; }
+            get { return cn_s_sonclass_tablename; }
+            set { cn_s_sonclass_tablename = value; }
         }
         /// <summary>
         /// 描述
@@ -96,12 +96,12 @@ namespace ZENDARIX.MagicData.Model
         /// <summary>
         /// 视图的属性信息
         /// </summary>
-        private List<ViewPropertyDTO> soncalssPropertyList;
+        private List<ViewPropertyDTO> sonclassPropertyList;
 
         public List<ViewPropertyDTO> SonClassPropertyList
         {
-            get { return soncalssPropertyList; }
-            set { soncalssPropertyList = value; }
+            get { return sonclassPropertyList; }
+            set { sonclassPropertyList = value; }
         }
         public ViewSonClassInfo()
         {

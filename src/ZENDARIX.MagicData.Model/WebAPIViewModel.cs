@@ -4,14 +4,14 @@ namespace ZENDARIX.MagicData.Model
     {
         #region Model
 
-        private string _redisKeyt;
+        private string _redisKey;
 
         private EventModelHander _eventhander;
 
         public string RedisKey
         {
-            get { return _redisKeyt; }
-            set { _redisKeyt = value; }
+            get { return _redisKey; }
+            set { _redisKey = value; }
         }
 
         public EventModelHander EventHander
